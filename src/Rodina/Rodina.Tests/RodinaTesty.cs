@@ -89,6 +89,19 @@ namespace Rodina
         }
 
         [Fact]
+        public void OdchodDitete_UvolniMistoProDalsiDite()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                rodina.PridaniClena(0);
+                rodina.PosunCasu(1);
+            }
+            rodina.OdchodDitete(2);
+            Assert.Contains("se stává součástí rodiny", rodina.PridaniClena(0));
+            Assert.Equal(5, rodina.NalezeniClenu().Count);
+        }
+
+        [Fact]
         public void Plus_DiteMajiJenOtecAMatka()
         {
             Otec otec = new Otec("Karel", "otec", 30);

@@ -76,6 +76,12 @@ namespace Rodina
                 if (clen.Vek == vek && !(clen is Otec) && !(clen is Matka))
                 {
                     rodina.Remove(clen);
+                    if (clen == dite1)  // uvolním místo po odešlém dítěti
+                        dite1 = null;
+                    else if (clen == dite2)
+                        dite2 = null;
+                    else if (clen == dite3)
+                        dite3 = null;
                 }
                 
             }
