@@ -87,13 +87,13 @@ namespace Rodina
             foreach (Clen clen in rodina.NalezeniClenu())
             {
                 if (clen is Otec)
-                    Console.WriteLine((clen as Otec).Pracuj());
+                    Console.WriteLine(clen.Pracuj());
 
                 if (clen is Matka)
-                    Console.WriteLine((clen as Matka).Pracuj());
+                    Console.WriteLine(clen.Pracuj());
 
                 if (clen is Dite)
-                    Console.WriteLine((clen as Dite).Pracuj());
+                    Console.WriteLine(clen.Pracuj());
             }
             Console.WriteLine("\n\n\n Stiskni enter");
             Console.ReadKey();
