@@ -24,8 +24,7 @@ namespace Rodina
         {
             if (dite1 == null)
             {
-                Clen dite = 
-                    otec + matka;
+                Clen dite = otec + matka;
                 rodina.Add(dite);
                 dite1 = dite;
                 return String.Format("\n\n {0} se stává součástí rodiny.", dite.Funkce);
