@@ -86,14 +86,7 @@ namespace Rodina
             Console.Clear();
             foreach (Clen clen in rodina.NalezeniClenu())
             {
-                if (clen is Otec)
-                    Console.WriteLine(clen.Pracuj());
-
-                if (clen is Matka)
-                    Console.WriteLine(clen.Pracuj());
-
-                if (clen is Dite)
-                    Console.WriteLine(clen.Pracuj());
+                Console.WriteLine(clen.Pracuj());  // každý člen (otec, matka, dítě) pracuje po svém
             }
             Console.WriteLine("\n\n\n Stiskni enter");
             Console.ReadKey();
